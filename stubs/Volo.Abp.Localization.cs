@@ -18,10 +18,7 @@ public class LocalizationResourceNameAttribute : Attribute
 {
     public LocalizationResourceNameAttribute(string name)
     {
-        Name = name;
     }
-
-    public string Name { get; }
 }
 
 public class AbpLocalizationOptions
