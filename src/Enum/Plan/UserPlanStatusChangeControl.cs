@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QuaviNia.XTime.MCN.Enum.Plan;
 
 namespace QuaviNia.XTime.MCN.Enum.Plan;
 
