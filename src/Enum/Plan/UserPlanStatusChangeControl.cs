@@ -16,16 +16,16 @@ public class UserPlanStatusChangeControl
 
     public UserPlanStatusChangeControl()
     {
-        var dic1 = new Dictionary<UserPlanStatus, List<UserPlanStatus>>();
-        dic1.Add(
+        var notStartedControl = new Dictionary<UserPlanStatus, List<UserPlanStatus>>();
+        notStartedControl.Add(
             UserPlanStatus.NotStarted,
             new List<UserPlanStatus>()
             {
                 UserPlanStatus.InProgress,
                 UserPlanStatus.Abandon
             });
-        var dic2 = new Dictionary<UserPlanStatus, List<UserPlanStatus>>();
-        dic2.Add(
+        var inProgressControl = new Dictionary<UserPlanStatus, List<UserPlanStatus>>();
+        inProgressControl.Add(
             UserPlanStatus.InProgress,
             new List<UserPlanStatus>()
             {
@@ -34,7 +34,7 @@ public class UserPlanStatusChangeControl
             });
         // Each source status appears once; adding it again to another dictionary would give two
         // target lists.
-        Controls.Add(dic1);
-        Controls.Add(dic2);
+        Controls.Add(notStartedControl);
+        Controls.Add(inProgressControl);
     }
 }
